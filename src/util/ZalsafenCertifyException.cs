@@ -28,7 +28,7 @@ namespace com.garreria.ics.schemas.v1.util
 
         public Boolean isMustExit()
         {
-            List<ZalsafenStatusEnum> list = new List<ZalsafenStatusEnum>() {
+            List<ZalsafenStatusEnum> mustExitStatuses = new List<ZalsafenStatusEnum>() {
             ZalsafenStatusEnum.STATUS_20006,
             ZalsafenStatusEnum.STATUS_20010,
             ZalsafenStatusEnum.STATUS_20007  };
@@ -36,7 +36,7 @@ namespace com.garreria.ics.schemas.v1.util
             // Only a status from the enum constructor can match; the code/description constructor
             // leaves the status at its default value, so the result depends on whether that
             // default is one of these three.
-            return list.Contains(zalsafenStatusEnum);
+            return mustExitStatuses.Contains(zalsafenStatusEnum);
         }
 
         public override String Message
