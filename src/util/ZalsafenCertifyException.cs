@@ -34,8 +34,7 @@ namespace com.garreria.ics.schemas.v1.util
             ZalsafenStatusEnum.STATUS_20007  };
 
             // Only a status from the enum constructor can match; the code/description constructor
-            // leaves the status at its default value, so the result depends on whether that
-            // default is one of these three.
+            // leaves the status at its default value, which is none of these three.
             return mustExitStatuses.Contains(zalsafenStatusEnum);
         }
 
